@@ -1,0 +1,119 @@
+namespace QBCls.Models
+{
+    /// <summary>
+    /// Search details; all strings default to empty, never null unless set so.
+    /// </summary>
+    public class SearchParams
+    {
+        public string DisplayName { get; set; } = string.Empty;
+        public string GivenName { get; set; } = string.Empty;
+        public string FamilyName { get; set; } = string.Empty;
+        public string CompanyName { get; set; } = string.Empty;
+        public string Other { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Display and company name only.
+        /// </summary>
+        public SearchParams SubParams1()
+        {
+            var x = new SearchParams { DisplayName = this.DisplayName, CompanyName = this.CompanyName };
+            return x;
+        }
+
+        /// <summary>
+        /// Display name with given and family names.
+        /// </summary>
+        public SearchParams SubParams2()
+        {
+            var x = new SearchParams { DisplayName = this.DisplayName, GivenName = this.GivenName, FamilyName = this.FamilyName };
+            return x;
+        }
+
+        public SearchParams SubParams3()
+        {
+            var x = new SearchParams { DisplayName = this.DisplayName };
+            return x;
+        }
+
+        /// <summary>
+        /// Company name used as the display name, with person names kept.
+        /// </summary>
+        public SearchParams SubParams4()
+        {
+            var x = new SearchParams { DisplayName = this.CompanyName, CompanyName = this.CompanyName, GivenName = this.GivenName, FamilyName = this.FamilyName };
+            return x;
+        }
+
+        public SearchParams SubParams5()
+        {
+            var x = new SearchParams { DisplayName = this.CompanyName, CompanyName = this.CompanyName };
+            return x;
+        }
+
+        public SearchParams SubParams6()
+        {
+            var x = new SearchParams { DisplayName = this.CompanyName, GivenName = this.GivenName, FamilyName = this.FamilyName };
+            return x;
+        }
+
+        public SearchParams SubParams7()
+        {
+            var x = new SearchParams { DisplayName = this.CompanyName };
+            return x;
+        }
+
+        /// <summary>
+        /// Company name only; display name stays empty.
+        /// </summary>
+        public SearchParams SubParams8()
+        {
+            var x = new SearchParams { CompanyName = this.CompanyName };
+            return x;
+        }
+
+        /// <summary>
+        /// Yields " " when both names are empty, e.g. "Ann" and "" give "Ann ".
+        /// </summary>
+        public SearchParams SubParams9()
+        {
+            var x = new SearchParams { DisplayName = this.GivenName + " " + this.FamilyName };
+            return x;
+        }
+
+        /// <summary>
+        /// Family-first form, e.g. "Lee" and "Ann" give "Lee, Ann"; empty input gives ", ".
+        /// </summary>
+        public SearchParams SubParams10()
+        {
+            var x = new SearchParams { DisplayName = this.FamilyName + ", " + this.GivenName };
+            return x;
+        }
+
+        public SearchParams SubParams11()
+        {
+            var x = new SearchParams { GivenName = this.GivenName, FamilyName = this.FamilyName };
+            return x;
+        }
+
+        /// <summary>
+        /// True when any of display, company, given or family name has non-blank text; Other is
+        /// never checked.
+        /// </summary>
+        public bool HasData
+        {
+            get
+            {
+                if (!string.IsNullOrWhiteSpace(this.DisplayName))
+                    return true;
+                else if (!string.IsNullOrWhiteSpace(this.CompanyName))
+                    return true;
+                else if (!string.IsNullOrWhiteSpace(this.GivenName))
+                    return true;
+                else if (!string.IsNullOrWhiteSpace(this.FamilyName))
+                    return true;
+                else
+                    return false;
+            }
+        }
+    }
+}
