@@ -16,8 +16,7 @@ namespace QBCls.Models
         /// </summary>
         public SearchParams SubParams1()
         {
-            var x = new SearchParams { DisplayName = this.DisplayName, CompanyName = this.CompanyName };
-            return x;
+            return new SearchParams { DisplayName = this.DisplayName, CompanyName = this.CompanyName };
         }
 
         /// <summary>
@@ -25,14 +24,12 @@ namespace QBCls.Models
         /// </summary>
         public SearchParams SubParams2()
         {
-            var x = new SearchParams { DisplayName = this.DisplayName, GivenName = this.GivenName, FamilyName = this.FamilyName };
-            return x;
+            return new SearchParams { DisplayName = this.DisplayName, GivenName = this.GivenName, FamilyName = this.FamilyName };
         }
 
         public SearchParams SubParams3()
         {
-            var x = new SearchParams { DisplayName = this.DisplayName };
-            return x;
+            return new SearchParams { DisplayName = this.DisplayName };
         }
 
         /// <summary>
@@ -40,26 +37,22 @@ namespace QBCls.Models
         /// </summary>
         public SearchParams SubParams4()
         {
-            var x = new SearchParams { DisplayName = this.CompanyName, CompanyName = this.CompanyName, GivenName = this.GivenName, FamilyName = this.FamilyName };
-            return x;
+            return new SearchParams { DisplayName = this.CompanyName, CompanyName = this.CompanyName, GivenName = this.GivenName, FamilyName = this.FamilyName };
         }
 
         public SearchParams SubParams5()
         {
-            var x = new SearchParams { DisplayName = this.CompanyName, CompanyName = this.CompanyName };
-            return x;
+            return new SearchParams { DisplayName = this.CompanyName, CompanyName = this.CompanyName };
         }
 
         public SearchParams SubParams6()
         {
-            var x = new SearchParams { DisplayName = this.CompanyName, GivenName = this.GivenName, FamilyName = this.FamilyName };
-            return x;
+            return new SearchParams { DisplayName = this.CompanyName, GivenName = this.GivenName, FamilyName = this.FamilyName };
         }
 
         public SearchParams SubParams7()
         {
-            var x = new SearchParams { DisplayName = this.CompanyName };
-            return x;
+            return new SearchParams { DisplayName = this.CompanyName };
         }
 
         /// <summary>
@@ -67,8 +60,7 @@ namespace QBCls.Models
         /// </summary>
         public SearchParams SubParams8()
         {
-            var x = new SearchParams { CompanyName = this.CompanyName };
-            return x;
+            return new SearchParams { CompanyName = this.CompanyName };
         }
 
         /// <summary>
@@ -76,8 +68,7 @@ namespace QBCls.Models
         /// </summary>
         public SearchParams SubParams9()
         {
-            var x = new SearchParams { DisplayName = this.GivenName + " " + this.FamilyName };
-            return x;
+            return new SearchParams { DisplayName = this.GivenName + " " + this.FamilyName };
         }
 
         /// <summary>
@@ -85,14 +76,12 @@ namespace QBCls.Models
         /// </summary>
         public SearchParams SubParams10()
         {
-            var x = new SearchParams { DisplayName = this.FamilyName + ", " + this.GivenName };
-            return x;
+            return new SearchParams { DisplayName = this.FamilyName + ", " + this.GivenName };
         }
 
         public SearchParams SubParams11()
         {
-            var x = new SearchParams { GivenName = this.GivenName, FamilyName = this.FamilyName };
-            return x;
+            return new SearchParams { GivenName = this.GivenName, FamilyName = this.FamilyName };
         }
 
         /// <summary>
